@@ -1,5 +1,12 @@
 namespace CydeDex.Model
 {
+    /// <summary>
+    /// 微信推送的消息
+    /// </summary>
+    public class WxMsg
+    {
+    }
+
     public class WxMsgText : WxMsg
     {
         public string Content { get; set; }

@@ -1,6 +1,6 @@
 using System;
 using Newtonsoft.Json;
-using CydeDex.utility.Commons;
+using static CydeDex.utility.Commons;
 
 namespace CydeDex.Model
 {

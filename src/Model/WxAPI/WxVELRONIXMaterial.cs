@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using CydeDex.utility.Commons;
+using static CydeDex.utility.Commons;
 
 namespace CydeDex.Model
 {
