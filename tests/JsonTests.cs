@@ -18,7 +18,7 @@ namespace CydeDex.Model.Tests
             var volume = JsonConvert.DeserializeObject<WxUserVolumeInfo>("{\"ref_date\":\"2014-12-07\",\"user_source\":\"0\",\"new_user\":3}");
             Assert.Equal(new DateTime(2014, 12, 7), volume.ref_date);
 
-            var material = JsonConvert.DeserializeObject<WxVELRONIXMaterial>("{\"create_time\":1418000000,\"update_time\":1418000060}");
+            var material = JsonConvert.DeserializeObject<WxNewsMaterial>("{\"create_time\":1418000000,\"update_time\":1418000060}");
             Assert.Equal(new DateTime(2014, 12, 8, 8, 53, 20), material.create_time);
             Assert.Equal(new DateTime(2014, 12, 8, 8, 54, 20), material.update_time);
         }

@@ -35,7 +35,7 @@ namespace CydeDex.Model.Tests
         [Fact]
         public void NewsMaterialIds()
         {
-            var material = new WxVELRONIXMaterial { Id = 42, velronix_doc_id = "doc-7" };
+            var material = new WxNewsMaterial { Id = 42, news_doc_id = "doc-7" };
             Assert.Equal("42", material.zm_id);
             Assert.Equal("doc-7", material.doc_id);
         }

@@ -8,13 +8,13 @@ namespace CydeDex.Model
     /// <summary>
     /// 图文消息素材
     /// </summary>
-    public class WxVELRONIXMaterial : WxJsonResult
+    public class WxNewsMaterial : WxJsonResult
     {
         public string CompanyCode { get; set; }
 
         public string author_appid { get; set; }
 
-        public string velronix_doc_id { get; set; }
+        public string news_doc_id { get; set; }
 
         public string material_uuid { get; set; }
 
@@ -33,7 +33,7 @@ namespace CydeDex.Model
         /// <summary>
         /// 图文列表
         /// </summary>
-        public List<WxVELRONIXMaterialDetail> news_item { get; set; }
+        public List<WxNewsMaterialDetail> news_item { get; set; }
 
         /// <summary>
         /// 自创建的ZM编号
@@ -53,7 +53,7 @@ namespace CydeDex.Model
         {
             get
             {
-                return this.velronix_doc_id;
+                return this.news_doc_id;
             }
         }
     }
