@@ -26,12 +26,7 @@ namespace CydeDex.Model
         {
             get
             {
-                bool tmp_return = false;
-                if ((DateTime.Now - this.DateAdded).TotalSeconds >= expires_in - 600)
-                {
-                    tmp_return = true;
-                }
-                return tmp_return;
+                return (DateTime.Now - this.DateAdded).TotalSeconds >= expires_in - 600;
             }
         }
 
